@@ -1,0 +1,72 @@
+using System.Data;
+using System.Windows.Forms;
+using System.Data.OleDb;
+
+public class OleDbDataAccess
+{
+    public void exeCommand(string query)
+    {
+        try
+        {
+            con.Open();
+            cmd = new OleDbCommand(query, con);
+            cmd.CommandType = CommandType.Text;
+            cmd.ExecuteNonQuery();
+            
+        }
+        catch
+        {
+            
+
+        }
+        finally
+        {
+            con.Close();
+            
+
+        }
+    }
+
+   
+    /// <summary>
+    /// Resolved once per process from the executable's folder.
+    /// </summary>
+    static string s = Application.StartupPath + @"\Data\test.mdb";
+    static string strconnection = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + s + ";";
+
+    OleDbConnection con = new OleDbConnection(strconnection);
+    OleDbCommand cmd = new OleDbCommand();
+    OleDbDataAdapter da = new OleDbDataAdapter();
+    DataTable dt = new DataTable();
+
+    public DataTable ReturnData(string query)
+    {
+        try
+        {
+            con.Open();
+            cmd = new OleDbCommand(query, con);
+            da = new OleDbDataAdapter(cmd);
+            // Clear() keeps the columns, so a query with a different shape adds its columns beside
+            // the old ones.
+            dt.Clear();
+            da.Fill(dt);
+            con.Close();  
+        }
+        catch
+        {
+            
+            
+        }
+        finally
+        {
+            con.Close();
+            
+        }
+        // The same table instance is returned on every call, so a table a caller already holds is
+        // emptied by the next call.
+        return dt;
+
+
+    }
+
+}
