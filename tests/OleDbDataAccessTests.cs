@@ -1,0 +1,16 @@
+using Xunit;
+
+public class OleDbDataAccessTests
+{
+    [Fact]
+    public void StatementsWriteAndQueriesReadBack()
+    {
+        OleDbDataAccess data = new OleDbDataAccess();
+        data.exeCommand("DROP TABLE People");
+        data.exeCommand("CREATE TABLE People (Name TEXT)");
+        data.exeCommand("INSERT INTO People VALUES ('Ada')");
+        Assert.Equal("Ada", data.ReturnData("SELECT Name FROM People").Rows[0]["Name"]);
+        Assert.Empty(data.ReturnData("SELECT * FROM Missing").Rows);
+        data.exeCommand("DELETE FROM Missing");
+    }
+}
