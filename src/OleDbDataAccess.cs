@@ -46,9 +46,7 @@ public class OleDbDataAccess
             con.Open();
             cmd = new OleDbCommand(query, con);
             da = new OleDbDataAdapter(cmd);
-            // Clear() keeps the columns, so a query with a different shape adds its columns beside
-            // the old ones.
-            dt.Clear();
+            dt = new DataTable();
             da.Fill(dt);
             con.Close();  
         }
@@ -62,8 +60,6 @@ public class OleDbDataAccess
             con.Close();
             
         }
-        // The same table instance is returned on every call, so a table a caller already holds is
-        // emptied by the next call.
         return dt;
 
 

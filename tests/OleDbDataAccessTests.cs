@@ -9,7 +9,10 @@ public class OleDbDataAccessTests
         data.exeCommand("DROP TABLE People");
         data.exeCommand("CREATE TABLE People (Name TEXT)");
         data.exeCommand("INSERT INTO People VALUES ('Ada')");
-        Assert.Equal("Ada", data.ReturnData("SELECT Name FROM People").Rows[0]["Name"]);
+        System.Data.DataTable people = data.ReturnData("SELECT Name FROM People");
+        Assert.Equal("Ada", people.Rows[0]["Name"]);
+        Assert.Single(data.ReturnData("SELECT COUNT(*) AS N FROM People").Columns);
+        Assert.Single(people.Rows);
         Assert.Empty(data.ReturnData("SELECT * FROM Missing").Rows);
         data.exeCommand("DELETE FROM Missing");
     }
