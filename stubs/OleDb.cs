@@ -1,5 +1,4 @@
-// Stands in for the Windows-only Jet OLE DB provider: keeps the database in an SQLite file.
-using System.Data.Common;
+// Stands in for the Windows-only Jet OLE DB provider, on an SQLite file.
 using Microsoft.Data.Sqlite;
 
 namespace System.Data.OleDb
@@ -7,28 +6,19 @@ namespace System.Data.OleDb
     public class OleDbConnection : SqliteConnection
     {
         public OleDbConnection(string connectionString)
-            : base(connectionString.Substring(connectionString.IndexOf("Data Source")).Replace('\\', '/'))
-        {
-        }
+            : base(connectionString.Substring(connectionString.IndexOf("Data Source")).Replace('\\', '/')) { }
     }
 
     public class OleDbCommand : SqliteCommand
     {
-        public OleDbCommand()
-        {
-        }
+        public OleDbCommand() { }
 
-        public OleDbCommand(string query, OleDbConnection connection)
-            : base(query, connection)
-        {
-        }
+        public OleDbCommand(string query, OleDbConnection connection) : base(query, connection) { }
     }
 
-    public class OleDbDataAdapter : DbDataAdapter
+    public class OleDbDataAdapter : Common.DbDataAdapter
     {
-        public OleDbDataAdapter()
-        {
-        }
+        public OleDbDataAdapter() { }
 
         public OleDbDataAdapter(OleDbCommand command)
         {

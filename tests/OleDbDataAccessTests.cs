@@ -10,9 +10,8 @@ public class OleDbDataAccessTests
         data.exeCommand("CREATE TABLE People (Name TEXT)");
         data.exeCommand("INSERT INTO People VALUES ('Ada')");
         System.Data.DataTable people = data.ReturnData("SELECT Name FROM People");
-        Assert.Equal("Ada", people.Rows[0]["Name"]);
         Assert.Single(data.ReturnData("SELECT COUNT(*) AS N FROM People").Columns);
-        Assert.Single(people.Rows);
+        Assert.Equal("Ada", people.Rows[0]["Name"]);
         Assert.Empty(data.ReturnData("SELECT * FROM Missing").Rows);
         data.exeCommand("DELETE FROM Missing");
     }

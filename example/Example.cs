@@ -1,0 +1,15 @@
+using System;
+using System.Data;
+
+public class Example
+{
+    public static void Main(string[] args)
+    {
+        OleDbDataAccess data = new OleDbDataAccess();
+        data.exeCommand(args[0]);
+        foreach (DataRow row in data.ReturnData(args[1]).Rows)
+        {
+            Console.WriteLine(string.Join("\t", row.ItemArray));
+        }
+    }
+}
