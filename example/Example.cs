@@ -1,9 +1,9 @@
 using System;
 using System.Data;
 
-public class Example
+class Example
 {
-    public static void Main(string[] args)
+    static void Main(string[] args)
     {
         OleDbDataAccess data = new OleDbDataAccess();
         data.exeCommand(args[0]);
