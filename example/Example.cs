@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 
 class Example
 {
@@ -7,7 +6,7 @@ class Example
     {
         OleDbDataAccess data = new OleDbDataAccess();
         data.exeCommand(args[0]);
-        foreach (DataRow row in data.ReturnData(args[1]).Rows)
+        foreach (System.Data.DataRow row in data.ReturnData(args[1]).Rows)
         {
             Console.WriteLine(string.Join("\t", row.ItemArray));
         }
