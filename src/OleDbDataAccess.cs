@@ -43,10 +43,10 @@ public class OleDbDataAccess
     {
         try
         {
+            dt = new DataTable();
             con.Open();
             cmd = new OleDbCommand(query, con);
             da = new OleDbDataAdapter(cmd);
-            dt = new DataTable();
             da.Fill(dt);
             con.Close();  
         }
