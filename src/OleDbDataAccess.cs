@@ -31,8 +31,8 @@ public class OleDbDataAccess
     /// <summary>
     /// Resolved once per process from the executable's folder.
     /// </summary>
-    static string s = Application.StartupPath + @"\Data\test.mdb";
-    static string strconnection = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + s + ";";
+    static string path = Application.StartupPath + @"\Data\test.mdb";
+    static string strconnection = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + path + ";";
 
     OleDbConnection con = new OleDbConnection(strconnection);
     OleDbCommand cmd = new OleDbCommand();
